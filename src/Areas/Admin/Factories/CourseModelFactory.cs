@@ -1,0 +1,6 @@
+namespace Nop.Plugin.Misc.SimpleLMS.Areas.Admin.Factories
+{
+    public class CourseModelFactory : ICourseModelFactory
+    {
+    }
+}

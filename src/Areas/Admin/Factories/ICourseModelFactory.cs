@@ -1,0 +1,6 @@
+namespace Nop.Plugin.Misc.SimpleLMS.Areas.Admin.Factories
+{
+    public interface ICourseModelFactory
+    {
+    }
+}

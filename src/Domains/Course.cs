@@ -1,0 +1,6 @@
+namespace Nop.Plugin.Misc.SimpleLMS.Domains
+{
+    public class Course
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Nop.Plugin.Misc.SimpleLMS.Services
+{
+    public interface ICourseService
+    {
+    }
+}
